@@ -39,11 +39,10 @@ namespace PursuitLib.Windows.WPF.Desktop.Dialogs {
 	}
 	public abstract class DesktopDialogBase : DesktopDialog<bool> {
 		/// <summary>
-		/// Always returns true, whatever the modal result.
+		/// Returns true only when the user confirmed the dialog.
 		/// </summary>
 		public override bool Show() {
-			ShowDialog();
-			return true;
+			return ShowDialog() == true;
 		}
 	}
 
